@@ -1,0 +1,42 @@
+using System;
+using Domain;
+using Constants;
+
+namespace Domain.Financeiro
+{
+	public class UnidadeDaFederacaoBO : BasicBO
+	{
+		string sigla;
+		string nome;
+		
+		//Atributos do BDC
+
+		public string Sigla {
+			get {
+				return sigla;
+			}
+			set {
+				UnidadeDaFederacaoBO entidade = this;
+				if(string.Equals(sigla, value, StringComparison.Ordinal)) {
+					return;
+				}
+				sigla=value;
+				entidade.NotifyPropertyChanged(PropertyNames.Sigla);
+			}
+		}
+		
+		public string Nome {
+			get {
+				return nome;
+			}
+			set {
+				UnidadeDaFederacaoBO entidade = this;
+				if(string.Equals(nome, value, StringComparison.Ordinal)) {
+					return;
+				}
+				nome=value;
+				entidade.NotifyPropertyChanged(PropertyNames.Nome);
+			}
+		}
+	}
+}
