@@ -1,6 +1,7 @@
 using System;
 using Domain;
 using Constants;
+using Infra.Uteis.ClassesBase.SQLite;
 
 namespace Domain.Financeiro
 {

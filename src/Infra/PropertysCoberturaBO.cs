@@ -1,0 +1,10 @@
+namespace Infra.Uteis.TiposModificador
+{
+    public enum PropertysCoberturaBO
+    {
+        IdAnimal,
+        DataDaCobertura,
+        NomeDoTouro,
+        IdPesagemVacinacao
+    }
+}

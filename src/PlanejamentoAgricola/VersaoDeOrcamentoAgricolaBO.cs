@@ -1,0 +1,8 @@
+using Infra.Uteis.ClassesBase.SQLite;
+
+namespace Domain.PlanejamentoAgricola
+{
+    public class VersaoDeOrcamentoAgricolaBO : BasicBO
+    {
+    }
+}
