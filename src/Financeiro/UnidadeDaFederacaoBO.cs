@@ -17,12 +17,11 @@ namespace Domain.Financeiro
 				return sigla;
 			}
 			set {
-				UnidadeDaFederacaoBO entidade = this;
 				if(string.Equals(sigla, value, StringComparison.Ordinal)) {
 					return;
 				}
 				sigla=value;
-				entidade.NotifyPropertyChanged(PropertyNames.Sigla);
+				NotifyPropertyChanged(PropertyNames.Sigla);
 			}
 		}
 		
@@ -31,12 +30,11 @@ namespace Domain.Financeiro
 				return nome;
 			}
 			set {
-				UnidadeDaFederacaoBO entidade = this;
 				if(string.Equals(nome, value, StringComparison.Ordinal)) {
 					return;
 				}
 				nome=value;
-				entidade.NotifyPropertyChanged(PropertyNames.Nome);
+				NotifyPropertyChanged(PropertyNames.Nome);
 			}
 		}
 	}
