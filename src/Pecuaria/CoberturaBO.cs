@@ -24,7 +24,7 @@ namespace Domain.Pecuaria
                 get { return _dataDaCobertura; }
                 set 
                 {
-                    if (System.DateTime.Equals(_dataDaCobertura, value)) return;
+                    if (DateTime.Equals(_dataDaCobertura, value)) return;
                     _dataDaCobertura = value;
                     OnModification(PropertysCoberturaBO.DataDaCobertura);
                 }
@@ -36,7 +36,7 @@ namespace Domain.Pecuaria
                 get { return _nomeDoTouro; }
                 set 
                 {
-                    if (System.String.Equals(_nomeDoTouro, value, System.StringComparison.Ordinal)) return;
+                    if (string.Equals(_nomeDoTouro, value, StringComparison.Ordinal)) return;
                     _nomeDoTouro = value;
                     OnModification(PropertysCoberturaBO.NomeDoTouro);
                 }
@@ -52,7 +52,7 @@ namespace Domain.Pecuaria
 
                 set 
                 {
-                    if (System.Nullable.Equals(_idPesagemVacinacao, value))
+                    if (Nullable.Equals(_idPesagemVacinacao, value))
                         return;
                     
                     _idPesagemVacinacao = value;
